@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
 using System.IO.Ports;
+using System.Globalization;
 
 
 namespace components
@@ -78,6 +79,9 @@ namespace components
                 btnOpen.Enabled = true;
                 btnExit.Enabled = true;
                 checkChange.Enabled = false;
+
+                // Subscribed once here, so reopening the port does not read each reading twice
+                mySerialPort.DataReceived += DataReceived;
             }
             catch (Exception)
             {
@@ -96,8 +100,36 @@ namespace components
             Application.Exit();
         }
 
+        private void btnOpen_Click(object sender, EventArgs e)
+        {
+            // With nothing selected, no port is opened.
+            if (listPorts.SelectedItem == null)
+                return;
+            // The list items are the port names
+            mySerialPort.PortName = listPorts.SelectedItem.ToString();
+            mySerialPort.Open();
+            txtComStatus.Text = "COM Open";
+
+            // Enables the controls that closing the port disables
+
+            foreach (Control c in this.Controls)
+            {
+                if (c.GetType() == typeof(Button) || c.GetType() == typeof(TextBox))
+                {
+                    c.Enabled = true;
+                }
+            }
+            grpMode.Enabled = true;
+            grpAbsRelMode.Enabled = true;
+            listNoReadings.Enabled = true;
+            checkChange.Enabled = true;
+        }
+
         private void btnClose_Click(object sender, EventArgs e)
         {
+            // Back to Command mode first, which stops the polling timers; else the timeout
+            // would later write to the closed port
+            rbCMode.Checked = true;
             //Closes the serial port
             mySerialPort.Close();
             txtComStatus.Text = "COM Closed";
@@ -164,15 +196,32 @@ namespace components
 
         }
 
+        private void cmdCall_Click(object sender, EventArgs e)
+        {
+            // Command mode asks for one reading and waits for the reply
+            AskAngles();
+            ReadAngles(ref xangle, ref yangle, ref x_angle_text, ref y_angle_text);
+            // timer_Tick shows the reading and, in command mode, stops the timer again
+            myTimer.Start();
+        }
+
         private void DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             if (rbPMode.Checked == true)
             {
 
-                timerTimeout.Stop();
                 //Reads the angles transmitted from the XC4012 module
                 ReadAngles(ref xangle, ref yangle, ref x_angle_text, ref y_angle_text);
-                timerTimeout.Start();
+                // This runs on the port's own thread, and a form's timer ticks only on the thread
+                // that starts it, so the timeout is restarted on the form's thread
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    if (rbPMode.Checked == true)
+                    {
+                        timerTimeout.Stop();
+                        timerTimeout.Start();
+                    }
+                }));
 
             }
 
@@ -449,6 +498,20 @@ namespace components
         {
             string request = "CALL00";
             mySerialPort.WriteLine(string.Format("{0}", request));
+        }
+
+        /// <summary>
+        /// Reads one reading line, the X and Y angles separated by a comma, for example
+        /// "12.34,-05.67". The texts are kept for display and logging.
+        /// </summary>
+        private static void ReadAngles(ref ValueType x, ref ValueType y, ref string x_text, ref string y_text)
+        {
+            string[] angles = mySerialPort.ReadLine().Split(',');
+            x_text = angles[0];
+            y_text = angles[1];
+            // The module always sends a '.' decimal point, whatever the culture here
+            x = double.Parse(x_text, CultureInfo.InvariantCulture);
+            y = double.Parse(y_text, CultureInfo.InvariantCulture);
         }
 
     }
