@@ -64,6 +64,7 @@ public class SerialJobTests : FormTest
     public void GetAngle_ShowsTiltAndParsesItWhateverTheCulture()
     {
         // A culture with a decimal comma must not change the parsed angles
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
         OpenPort();
         Click("cmdCall");
@@ -73,7 +74,7 @@ public class SerialJobTests : FormTest
         Assert.Equal("-02.25", Find<TextBox>("txtYDisplay").Text);
         Assert.Equal(1.5, (double)Field("xangle"));
         Assert.Equal(-2.25, (double)Field("yangle"));
-        Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+        Thread.CurrentThread.CurrentCulture = culture;
     }
 
     [Fact]
