@@ -66,6 +66,13 @@ public abstract class FormTest : IDisposable
         get { lock (commands) return commands.ToList(); }
     }
 
+    /// <summary>Waits until the stand-in has printed as many commands as expected, then compares.</summary>
+    protected void AssertCommands(params string[] expected)
+    {
+        Pump(3000, () => Commands.Count >= expected.Length);
+        Assert.Equal(expected, Commands);
+    }
+
     protected T Find<T>(string name) where T : Control
     {
         return (T)Form.Controls.Find(name, true)[0];
@@ -89,6 +96,13 @@ public abstract class FormTest : IDisposable
             Application.DoEvents();
             Thread.Sleep(10);
         }
+    }
+
+    /// <summary>Get Angle, then pumps until the display timer has shown the reading and stopped.</summary>
+    protected void GetAngle()
+    {
+        Click("cmdCall");
+        Pump(3000, () => !((System.Windows.Forms.Timer)Field("myTimer")).Enabled);
     }
 
     protected void OpenPort()

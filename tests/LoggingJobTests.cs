@@ -15,8 +15,7 @@ public class LoggingJobTests : FormTest
     {
         OpenPort();
         // A reading first, so the first row already has angles
-        Click("cmdCall");
-        Pump(300);
+        GetAngle();
         Find<TextBox>("txtLoggingPath").Text = Folder;
         Find<TextBox>("txtInterval").Text = interval;
         Click("btnStart");
@@ -47,7 +46,7 @@ public class LoggingJobTests : FormTest
         Assert.Equal(2, LogLines().Length);
 
         Tilt("3 -4");
-        Pump(600);
+        Pump(3000, () => LogLines().Length == 3);
         string[] lines = LogLines();
         Assert.Equal(3, lines.Length);
         Assert.EndsWith(", 03.00, -04.00", lines[2]);

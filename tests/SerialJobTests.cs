@@ -42,8 +42,7 @@ public class SerialJobTests : FormTest
         Click("btnClose");
         Assert.True(Find<RadioButton>("rbCMode").Checked);
         Assert.False(((System.Windows.Forms.Timer)Field("timerTimeout")).Enabled);
-        Pump(500, () => Commands.Count == 2);
-        Assert.Equal(new[] { "Set_Mode_P", "Set_Mode_C" }, Commands);
+        AssertCommands("Set_Mode_P", "Set_Mode_C");
         Assert.False(Form1.mySerialPort.IsOpen);
         Assert.Equal("COM Closed", Find<TextBox>("txtComStatus").Text);
         Assert.All(new[] { "cmdCall", "btnClose", "grpMode", "grpAbsRelMode", "listNoReadings", "checkChange", "btnStart" },
@@ -67,9 +66,8 @@ public class SerialJobTests : FormTest
         CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
         OpenPort();
-        Click("cmdCall");
-        Pump(500, () => Find<TextBox>("txtXDisplay").Text == "01.50");
-        Assert.Equal(new[] { "CALL00" }, Commands);
+        GetAngle();
+        AssertCommands("CALL00");
         Assert.Equal("01.50", Find<TextBox>("txtXDisplay").Text);
         Assert.Equal("-02.25", Find<TextBox>("txtYDisplay").Text);
         Assert.Equal(1.5, (double)Field("xangle"));
@@ -83,17 +81,16 @@ public class SerialJobTests : FormTest
         OpenPort();
         Find<RadioButton>("rbPMode").Checked = true;
         Assert.False(Find<Button>("cmdCall").Enabled);
-        Pump(1000, () => Find<TextBox>("txtXDisplay").Text == "01.50");
+        Pump(3000, () => Find<TextBox>("txtXDisplay").Text == "01.50");
         Assert.Equal("01.50", Find<TextBox>("txtXDisplay").Text);
 
         Tilt("3 -4");
-        Pump(1000, () => Find<TextBox>("txtYDisplay").Text == "-04.00");
+        Pump(3000, () => Find<TextBox>("txtYDisplay").Text == "-04.00");
         Assert.Equal("03.00", Find<TextBox>("txtXDisplay").Text);
         Assert.Equal("-04.00", Find<TextBox>("txtYDisplay").Text);
 
         Find<RadioButton>("rbCMode").Checked = true;
-        Pump(300);
-        Assert.Equal(new[] { "Set_Mode_P", "Set_Mode_C" }, Commands);
+        AssertCommands("Set_Mode_P", "Set_Mode_C");
         Assert.True(Find<Button>("cmdCall").Enabled);
     }
 
@@ -114,9 +111,8 @@ public class SerialJobTests : FormTest
     {
         OpenPort();
         Click("btnAbsZero");
-        Click("cmdCall");
-        Pump(500, () => Find<TextBox>("txtYDisplay").Text == "00.00");
-        Assert.Equal(new[] { "Set_A_Zero", "CALL00" }, Commands);
+        GetAngle();
+        AssertCommands("Set_A_Zero", "CALL00");
         Assert.Equal("00.00", Find<TextBox>("txtXDisplay").Text);
         Assert.Equal("00.00", Find<TextBox>("txtYDisplay").Text);
     }
@@ -128,8 +124,7 @@ public class SerialJobTests : FormTest
         Click("btnAverage");
         Find<ListBox>("listNoReadings").SelectedItem = "08";
         Click("btnAverage");
-        Pump(500, () => Commands.Any());
-        Assert.Equal(new[] { "Set_Avg08" }, Commands);
+        AssertCommands("Set_Avg08");
     }
 
     [Fact]
@@ -137,7 +132,6 @@ public class SerialJobTests : FormTest
     {
         OpenPort();
         Find<RadioButton>("rbRelMode").Checked = true;
-        Pump(500, () => Commands.Any());
-        Assert.Equal(new[] { "Set_R_Zero" }, Commands);
+        AssertCommands("Set_R_Zero");
     }
 }
