@@ -57,6 +57,7 @@ public class SerialJobTests : FormTest
         Click("btnExit");
         Application.DoEvents();
         Assert.False(Form1.mySerialPort.IsOpen);
+        Assert.True(Form.IsDisposed);
     }
 
     [Fact]
