@@ -144,11 +144,9 @@ public abstract class FormTest : IDisposable
 
     public void Dispose()
     {
+        // Close COM goes back to Command mode, so this form's handler reads no more
         if (Form1.mySerialPort.IsOpen)
-        {
-            Find<RadioButton>("rbCMode").Checked = true;
-            Form1.mySerialPort.Close();
-        }
+            Click("btnClose");
         Form.Dispose();
         Signal("CONT");
         module.Kill();
