@@ -130,6 +130,8 @@ namespace components
             // Back to Command mode first, which stops the polling timers; else the timeout
             // would later write to the closed port
             rbCMode.Checked = true;
+            // Logging stops too, as no readings come once the port is closed
+            btnStop_Click(sender, e);
             //Closes the serial port
             mySerialPort.Close();
             txtComStatus.Text = "COM Closed";
@@ -278,13 +280,15 @@ namespace components
         }
 
         /// <summary>
-        /// CheckedChanged fires on both check and uncheck, so Set_R_Zero is sent whichever of the
-        /// two modes is chosen.
+        /// CheckedChanged fires on both check and uncheck, so this runs whichever of the two modes
+        /// is chosen.
         /// </summary>
         private void rbAbsMode_CheckedChanged(object sender, EventArgs e)
         {
             // Relative zero takes the datum as the current orientation after every orientation change
             string mode = "Set_R_Zero";
+            if (rbAbsMode.Checked == true)
+                mode = "Set_A_Zero";
             // Sends instruction to the XC4012 module
             mySerialPort.WriteLine(string.Format("{0}", mode));
         }
@@ -317,7 +321,8 @@ namespace components
 
             FolderPath = txtLoggingPath.Text;
 
-            if (FolderPath != "")
+            // The chosen folder may have been removed since it was browsed
+            if (FolderPath != "" && Directory.Exists(FolderPath))
             {
                 // On a failed parse TryParse sets interval to 0, which fails the range check. For
                 // example "0.1" gives 100 ms and "1800" gives 1800000 ms (30 min).
@@ -398,8 +403,9 @@ namespace components
             // The ", " inside the format string is literal text. In .NET custom formats '/' and
             // ':' become the current culture's separators.
             DateTime = date.ToString("dd/MM/yyyy H:mm:ss.fff" + ", ");
-            // For example, 100 ms gives "0.1".
-            interval = Convert.ToString((LogTimer.Interval / 1000.00));
+            // For example, 100 ms gives "0.1", with a '.' whatever the culture, as ',' separates
+            // the columns.
+            interval = Convert.ToString((LogTimer.Interval / 1000.00), CultureInfo.InvariantCulture);
 
 
 

@@ -38,6 +38,18 @@ public class LoggingJobTests : FormTest
     }
 
     [Fact]
+    public void CloseCom_WhileLogging_StopsLogging()
+    {
+        StartLogging("0.1");
+        Pump(300);
+        Click("btnClose");
+        int rows = LogLines().Length;
+        Pump(400);
+        Assert.Equal(rows, LogLines().Length);
+        Assert.Equal("IS-2-30 Demo", Form.Text);
+    }
+
+    [Fact]
     public void OnlyLogOnChange_WritesRowOnlyWhenAnglesChange()
     {
         Find<CheckBox>("checkChange").Checked = true;
@@ -59,6 +71,7 @@ public class LoggingJobTests : FormTest
         string[][] cases =
         {
             new[] { "", "0.1", "Please specify a folder" },
+            new[] { Path.Combine(Folder, "removed"), "0.1", "Please specify a folder" },
             new[] { Folder, "abc", "Please enter a valid interval" },
             new[] { Folder, "2000", "Please enter a valid interval" },
         };

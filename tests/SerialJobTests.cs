@@ -129,10 +129,11 @@ public class SerialJobTests : FormTest
     }
 
     [Fact]
-    public void RelativeMode_SendsRelativeZero()
+    public void AbsoluteRelativeMode_SendsZeroOfChosenMode()
     {
         OpenPort();
         Find<RadioButton>("rbRelMode").Checked = true;
-        AssertCommands("Set_R_Zero");
+        Find<RadioButton>("rbAbsMode").Checked = true;
+        AssertCommands("Set_R_Zero", "Set_A_Zero");
     }
 }
