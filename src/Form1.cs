@@ -19,15 +19,15 @@ namespace components
 
         // Angle Reading String
 
-        ValueType xangle;
-        ValueType yangle;
+        double xangle;
+        double yangle;
         string x_angle_text;
         string y_angle_text;
 
         // Flags
 
-        private static ValueType exitFlag = true;
-        private static ValueType Logging = false;
+        private static bool exitFlag = true;
+        private static bool Logging = false;
 
         // Logging Data
 
@@ -428,7 +428,7 @@ namespace components
             }
 
             Logging = true;
-            if ((bool)Logging != false)
+            if (Logging != false)
             {
                 LogTimer.Enabled = true;
             }
@@ -484,7 +484,7 @@ namespace components
             rbCMode.Checked = true;
 
             Logging = true;
-            if ((bool)Logging != false)
+            if (Logging != false)
             {
                 rbCMode.Enabled = true;
                 rbPMode.Enabled = true;
@@ -510,7 +510,7 @@ namespace components
         /// Reads one reading line, the X and Y angles separated by a comma, for example
         /// "12.34,-05.67". The texts are kept for display and logging.
         /// </summary>
-        private static void ReadAngles(ref ValueType x, ref ValueType y, ref string x_text, ref string y_text)
+        private static void ReadAngles(ref double x, ref double y, ref string x_text, ref string y_text)
         {
             string[] angles = mySerialPort.ReadLine().Split(',');
             x_text = angles[0];
