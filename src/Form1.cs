@@ -54,7 +54,7 @@ namespace components
 
                 listPorts.EndUpdate();
 
-                // 1/10 disables all controls apart from avaialble ports and open and exit button
+                // Disables all controls apart from available ports and open and exit button
 
                 foreach (Control c in this.Controls)
                 {
